@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: only the MonoBehaviour base class that the scripts derive from.
+// Stand-in for the Unity engine: the MonoBehaviour base class.
 namespace UnityEngine
 {
     public class MonoBehaviour

@@ -1,5 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
+using System.Reflection;
 using Xunit;
 
 public class Tests
@@ -20,5 +21,15 @@ public class Tests
         Assert.Null("{}".arrayListFromJson());
         Assert.IsType<ArrayList>("[1]".fromJson());
         Assert.Null("not json".fromJson());
+    }
+
+    [Fact]
+    public void StartsAndChecksInThroughTheBridge()
+    {
+        HeyzapLib.load();
+        typeof(HeyzapLib).GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(new HeyzapLib(), null);
+        HeyzapLib.checkin("Level 1");
+        HeyzapLib.checkin();
+        Assert.True(HeyzapLib.isSupported());
     }
 }
